@@ -1,0 +1,513 @@
+using LorbeMex.LorbeMexReference;
+using System.Runtime.Serialization;
+
+namespace LorbeMex.LorbeMexReference
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OfflinePurchaseRequest", Namespace="http://schemas.datacontract.org/2004/07/POSInterface.AppWCF.WSRequest")]
+    public class OfflinePurchaseRequest : Request
+    {
+
+		[OptionalField()]
+		private string AmountField;
+
+		[OptionalField()]
+		private string AmountToApplyTaxField;
+
+		[OptionalField()]
+		private string AutorizationCodeField;
+
+		[OptionalField()]
+		private string BinField;
+
+		[OptionalField()]
+		private string CallbackField;
+
+		[OptionalField()]
+		private string CardAccountTypeField;
+
+		[OptionalField()]
+		private string CiNoCheckDigitField;
+
+		[OptionalField()]
+		private string CurrencyField;
+
+		[OptionalField()]
+		private string DeferredMonthsField;
+
+		[OptionalField()]
+		private string IVAAmountField;
+
+		[OptionalField()]
+		private string InvoiceAmountField;
+
+		[OptionalField()]
+		private string InvoiceNumberField;
+
+		[OptionalField()]
+		private string IssuerField;
+
+		[OptionalField()]
+		private string LastNCardDigitsField;
+
+		[OptionalField()]
+		private string MerchantField;
+
+		[OptionalField()]
+		private bool NeedToReadCardField;
+
+		[OptionalField()]
+		private string PinpadInitQuestionField;
+
+		[OptionalField()]
+		private int PlanField;
+
+		[OptionalField()]
+		private int QuotasField;
+
+		[OptionalField()]
+		private string SpecialDataField;
+
+		[OptionalField()]
+		private string TaxAmountField;
+
+		[OptionalField()]
+		private int TaxRefoundField;
+
+		[OptionalField()]
+		private string TerminalGroupField;
+
+		[OptionalField()]
+		private string TipAmountField;
+
+		[OptionalField()]
+		private int TransactionTimeoutField;
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string Amount
+		{
+			get
+			{
+				return this.AmountField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.AmountField, value) != true))
+				{
+					this.AmountField = value;
+					this.RaisePropertyChanged("Amount");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string AmountToApplyTax
+		{
+			get
+			{
+				return this.AmountToApplyTaxField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.AmountToApplyTaxField, value) != true))
+				{
+					this.AmountToApplyTaxField = value;
+					this.RaisePropertyChanged("AmountToApplyTax");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string AutorizationCode
+		{
+			get
+			{
+				return this.AutorizationCodeField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.AutorizationCodeField, value) != true))
+				{
+					this.AutorizationCodeField = value;
+					this.RaisePropertyChanged("AutorizationCode");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string Bin
+		{
+			get
+			{
+				return this.BinField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.BinField, value) != true))
+				{
+					this.BinField = value;
+					this.RaisePropertyChanged("Bin");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string Callback
+		{
+			get
+			{
+				return this.CallbackField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.CallbackField, value) != true))
+				{
+					this.CallbackField = value;
+					this.RaisePropertyChanged("Callback");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string CardAccountType
+		{
+			get
+			{
+				return this.CardAccountTypeField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.CardAccountTypeField, value) != true))
+				{
+					this.CardAccountTypeField = value;
+					this.RaisePropertyChanged("CardAccountType");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string CiNoCheckDigit
+		{
+			get
+			{
+				return this.CiNoCheckDigitField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.CiNoCheckDigitField, value) != true))
+				{
+					this.CiNoCheckDigitField = value;
+					this.RaisePropertyChanged("CiNoCheckDigit");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string Currency
+		{
+			get
+			{
+				return this.CurrencyField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.CurrencyField, value) != true))
+				{
+					this.CurrencyField = value;
+					this.RaisePropertyChanged("Currency");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string DeferredMonths
+		{
+			get
+			{
+				return this.DeferredMonthsField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.DeferredMonthsField, value) != true))
+				{
+					this.DeferredMonthsField = value;
+					this.RaisePropertyChanged("DeferredMonths");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string IVAAmount
+		{
+			get
+			{
+				return this.IVAAmountField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.IVAAmountField, value) != true))
+				{
+					this.IVAAmountField = value;
+					this.RaisePropertyChanged("IVAAmount");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string InvoiceAmount
+		{
+			get
+			{
+				return this.InvoiceAmountField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.InvoiceAmountField, value) != true))
+				{
+					this.InvoiceAmountField = value;
+					this.RaisePropertyChanged("InvoiceAmount");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string InvoiceNumber
+		{
+			get
+			{
+				return this.InvoiceNumberField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.InvoiceNumberField, value) != true))
+				{
+					this.InvoiceNumberField = value;
+					this.RaisePropertyChanged("InvoiceNumber");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string Issuer
+		{
+			get
+			{
+				return this.IssuerField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.IssuerField, value) != true))
+				{
+					this.IssuerField = value;
+					this.RaisePropertyChanged("Issuer");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string LastNCardDigits
+		{
+			get
+			{
+				return this.LastNCardDigitsField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.LastNCardDigitsField, value) != true))
+				{
+					this.LastNCardDigitsField = value;
+					this.RaisePropertyChanged("LastNCardDigits");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string Merchant
+		{
+			get
+			{
+				return this.MerchantField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.MerchantField, value) != true))
+				{
+					this.MerchantField = value;
+					this.RaisePropertyChanged("Merchant");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public bool NeedToReadCard
+		{
+			get
+			{
+				return this.NeedToReadCardField;
+			}
+			set
+			{
+				if ((this.NeedToReadCardField.Equals(value) != true))
+				{
+					this.NeedToReadCardField = value;
+					this.RaisePropertyChanged("NeedToReadCard");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string PinpadInitQuestion
+		{
+			get
+			{
+				return this.PinpadInitQuestionField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.PinpadInitQuestionField, value) != true))
+				{
+					this.PinpadInitQuestionField = value;
+					this.RaisePropertyChanged("PinpadInitQuestion");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public int Plan
+		{
+			get
+			{
+				return this.PlanField;
+			}
+			set
+			{
+				if ((this.PlanField.Equals(value) != true))
+				{
+					this.PlanField = value;
+					this.RaisePropertyChanged("Plan");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public int Quotas
+		{
+			get
+			{
+				return this.QuotasField;
+			}
+			set
+			{
+				if ((this.QuotasField.Equals(value) != true))
+				{
+					this.QuotasField = value;
+					this.RaisePropertyChanged("Quotas");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string SpecialData
+		{
+			get
+			{
+				return this.SpecialDataField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.SpecialDataField, value) != true))
+				{
+					this.SpecialDataField = value;
+					this.RaisePropertyChanged("SpecialData");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string TaxAmount
+		{
+			get
+			{
+				return this.TaxAmountField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.TaxAmountField, value) != true))
+				{
+					this.TaxAmountField = value;
+					this.RaisePropertyChanged("TaxAmount");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public int TaxRefound
+		{
+			get
+			{
+				return this.TaxRefoundField;
+			}
+			set
+			{
+				if ((this.TaxRefoundField.Equals(value) != true))
+				{
+					this.TaxRefoundField = value;
+					this.RaisePropertyChanged("TaxRefound");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string TerminalGroup
+		{
+			get
+			{
+				return this.TerminalGroupField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.TerminalGroupField, value) != true))
+				{
+					this.TerminalGroupField = value;
+					this.RaisePropertyChanged("TerminalGroup");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+		public string TipAmount
+		{
+			get
+			{
+				return this.TipAmountField;
+			}
+			set
+			{
+				if ((object.ReferenceEquals(this.TipAmountField, value) != true))
+				{
+					this.TipAmountField = value;
+					this.RaisePropertyChanged("TipAmount");
+				}
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public int TransactionTimeout
+		{
+			get
+			{
+				return this.TransactionTimeoutField;
+			}
+			set
+			{
+				if ((this.TransactionTimeoutField.Equals(value) != true))
+				{
+					this.TransactionTimeoutField = value;
+					this.RaisePropertyChanged("TransactionTimeout");
+				}
+			}
+		}
+	}
+}
