@@ -416,8 +416,8 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                 {
                     if (new string[] { "00", "08", "10", "11", "85" }.Contains(consultaTransaccionRespuesta.Body.processFinancialPurchaseQueryResult.PosResponseCode))
                         tarjetaLeidaOKLorbeMexOK = true;
-
-                    throw new CreditValidationException(ConvertErrorPOSResponse(consultaTransaccionRespuesta.Body.processFinancialPurchaseQueryResult.PosResponseCode));
+                    else
+                        throw new CreditValidationException(ConvertErrorPOSResponse(consultaTransaccionRespuesta.Body.processFinancialPurchaseQueryResult.PosResponseCode));
                 }
 
                 cantReintentos++;
@@ -550,7 +550,7 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
 
             // Only response codes outside 0, 10, 11, 12 and 999 add to the elapsed time. Codes 10
             // and 12 count as still in progress and never move the clock. With 500 ms per counted
-            // poll, the TimeoutException comes on the 481st counted poll, once 240500 > 240000.
+            // poll, the TimeOutException comes on the 481st counted poll, once 240500 > 240000.
             int tiempoLimite = 240000; // 240 segundos
             long tiempoDeEspera = 500;
             long tiempoTrascurrido = 0;
@@ -587,7 +587,7 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
 
                 if (tiempoTrascurrido > tiempoLimite)
                     // El tiempo de transaccion se supero
-                    throw new TimeoutException(StringUtils.FormatString("Tiempo de Espera agotado. Response Code {0}", pqr.ResponseCode));
+                    throw new TimeOutException(StringUtils.FormatString("Tiempo de Espera agotado. Response Code {0}", pqr.ResponseCode));
             }
 
             // Validacion de respuesta de POS - PosResponseCode
