@@ -287,6 +287,7 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                 {
                     if (purchaseResponse == null || purchaseQueryResponse == null)
                     {
+                        result = new CreditValidatorResult();
                         result.ErrorInterno = true;
                         return result;
                     }
@@ -428,7 +429,7 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
             // it is not left open on the service. CancelTransaction copies Branch, user and
             // timestamp from the purchaseRequest field, so GenerateTransaction must have run
             // first.
-            if (cantReintentos == tiempoLimite)
+            if (!tarjetaLeidaOKLorbeMexOK)
             {
                 if (esAnulacion)
                     CancelTransaction(purchaseRefundResponse.TransacctionId, configData, purchaseRequest.Body.request);
@@ -524,10 +525,9 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                 case "14":
                     return LorbeMex.Messages.Transaction_TarjInvalida;
                 default:
-                    // Unmapped POS codes throw instead of returning a message. The text is built
-                    // from the purchaseQueryResponse field, not from the code argument, so that
-                    // field and its PosResponseCode must be non-null.
-                    throw new CreditValidationException("Error en la transacción Code: " + purchaseQueryResponse.ResponseCode.ToString() + "|| " + purchaseQueryResponse.PosResponseCode.ToString());
+                    // Unmapped POS codes throw instead of returning a message, with the code in
+                    // the text.
+                    throw new CreditValidationException("Error en la transacción Code: " + code);
             }
         }
 
@@ -663,14 +663,16 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                 intentos++;
             }
 
-            // When the polls run out, the transaction is cancelled but no exception is raised, so
-            // the caller goes on to the next step.
-            if (intentos.Equals(10))
+            // When the polls run out without code 10, the transaction is cancelled and the wait
+            // is reported as timed out, so the caller does not go on with a cancelled one.
+            if (!datosRecibidos)
             {
                 if (esAnulacion)
                     CancelTransaction(purchaseRefundResponse.TransacctionId, configData, purchaseRequest.Body.request);
                 else
                     CancelTransaction(purchaseResponse.Body.processFinancialPurchaseResult.TransacctionId, configData, purchaseRequest.Body.request);
+
+                throw new CreditValidationException(LorbeMex.Messages.Transaction_TiempoDeEsperaAgotado);
             }
         }
 
@@ -904,14 +906,14 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
             _backgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(_backgroundWorker_RunWorkerCompleted);
             _backgroundWorker.RunWorkerAsync();
 
-            // The dialog result is ignored. The outcome is read from the shared
-            // purchaseQueryResponse field, which holds whatever the worker last stored in it.
-            mensaje.ShowDialog();
+            // The outcome is read from the shared purchaseQueryResponse field only when the
+            // worker ended without an error, so it is this void's response.
+            bool workerOK = mensaje.ShowDialog().Value;
 
             CreditValidatorResult result = new CreditValidatorResult();
             // A result that is not approved carries mensajeErrorWorker, which is set only when a
             // worker throws.
-            if (purchaseQueryResponse.ResponseCode.Equals(0))
+            if (workerOK && purchaseQueryResponse.ResponseCode.Equals(0))
             {
                 result.Aprobado = true;
                 result.NroAutorizacion = purchaseQueryResponse.AuthorizationCode;
@@ -952,12 +954,12 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
             _backgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(_backgroundWorker_RunWorkerCompleted);
             _backgroundWorker.RunWorkerAsync();
 
-            mensaje.ShowDialog();
+            bool workerOK = mensaje.ShowDialog().Value;
 
             CreditValidatorResult result = new CreditValidatorResult();
             // A refund is approved only when the PosResponseCode is also "00". A same-day void
             // checks ResponseCode alone.
-            if (purchaseQueryResponse.ResponseCode.Equals(0) && purchaseQueryResponse.PosResponseCode.Equals("00"))
+            if (workerOK && purchaseQueryResponse.ResponseCode.Equals(0) && purchaseQueryResponse.PosResponseCode.Equals("00"))
             {
                 result.Aprobado = true;
                 result.NroAutorizacion = purchaseQueryResponse.AuthorizationCode;
@@ -1221,24 +1223,36 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                 {
                     bw.ReportProgress(30);
 
-                    while (purchaseQueryResponse.ResponseCode != 12)
+                    int cantReintentos = 0;
+
+                    // Waits at most 10 × 1.5 s = 15 s for response code 12, as the refund does.
+                    while (purchaseQueryResponse.ResponseCode != 12 && cantReintentos != 10)
                     {
+                        Thread.Sleep(1500);
                         purchaseQueryResponse = service.processFinancialPurchaseQuery(operationRequest).Body.processFinancialPurchaseQueryResult;
+                        cantReintentos++;
                     }
 
+                    cantReintentos = 0;
                     bw.ReportProgress(90);
 
-                    while (purchaseQueryResponse.ResponseCode != 0)
+                    // Polls every 1.5 s for at most 160 polls (240 s, the sale's final wait).
+                    while (purchaseQueryResponse.ResponseCode != 0 && cantReintentos != 160)
                     {
                         // Any code of 100 or more ends the worker normally. The field keeps that
-                        // code, so RealizarAnulacion reports the void as not approved.
+                        // code, so RealizarAnulacion reports the void as not approved, as it does
+                        // when the polls run out.
                         if (purchaseQueryResponse.ResponseCode >= 100) return;
+                        Thread.Sleep(1500);
                         purchaseQueryResponse = service.processFinancialPurchaseQuery(operationRequest).Body.processFinancialPurchaseQueryResult;
+                        cantReintentos++;
                     }
 
                     bw.ReportProgress(100);
                 }
             }
+            else
+                throw new CreditValidationException(ConvertErrorResponse(devolucion.ResponseCode));
         }
 
         private void _backgroundWorker_DoWorkDevolucionPorCierreDeLote(object sender, DoWorkEventArgs e)
@@ -1273,7 +1287,7 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                         IVAAmount = GetNumberForLorbeMexFormat(creditValidatorParams.MontoIVA),
                         AmountToApplyTax = GetNumberForLorbeMexFormat(creditValidatorParams.MontoGravado),
                         InvoiceAmount = GetNumberForLorbeMexFormat(creditValidatorParams.TotalFacturaIVAInc),
-                        InvoiceNumber = Regex.Replace(creditValidatorParams.NroDGI, @"\D", ""),
+                        InvoiceNumber = creditValidatorParams.NroDGI != null ? Regex.Replace(creditValidatorParams.NroDGI, @"\D", "") : null,
                     }
                 }
             };
@@ -1326,8 +1340,12 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                     cantReintentos = 0;
                     bw.ReportProgress(90);
 
-                    while (purchaseQueryResponse.ResponseCode != 0)
+                    // Polls as the void does: every 1.5 s, at most 160 times, and a code of 100 or
+                    // more ends the worker with the refund not approved.
+                    while (purchaseQueryResponse.ResponseCode != 0 && cantReintentos != 160)
                     {
+                        if (purchaseQueryResponse.ResponseCode >= 100) return;
+                        Thread.Sleep(1500);
                         purchaseQueryResponse = service.processFinancialPurchaseQuery(operationRequest).Body.processFinancialPurchaseQueryResult;
                         cantReintentos++;
                     }
@@ -1335,6 +1353,8 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                     bw.ReportProgress(100);
                 }
             }
+            else
+                throw new CreditValidationException(ConvertErrorResponse(devolucion.ResponseCode));
         }
         #endregion
 
