@@ -395,14 +395,13 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
             processFinancialPurchaseQueryResponse consultaTransaccionRespuesta = new processFinancialPurchaseQueryResponse();
 
             int cantReintentos = 0;
-            // The value is in milliseconds and goes straight to Thread.Sleep, so each poll waits
-            // 1.5 s.
-            int esperarSegundos = 1500;
+            // Each poll waits 1.5 s.
+            int esperarMilisegundos = 1500;
             tarjetaLeidaOKLorbeMexOK = false;
-            int tiempoLimite = 20;
-            while (!tarjetaLeidaOKLorbeMexOK && cantReintentos != tiempoLimite)
+            int limiteReintentos = 20;
+            while (!tarjetaLeidaOKLorbeMexOK && cantReintentos != limiteReintentos)
             {
-                Thread.Sleep(esperarSegundos);
+                Thread.Sleep(esperarMilisegundos);
 
                 consultaTransaccionRespuesta = service.processFinancialPurchaseQuery(consultaTransaccion);
 
@@ -436,7 +435,7 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                 else
                     CancelTransaction(purchaseResponse.TransacctionId, configData, purchaseRequest.Body.request);
 
-                throw new BusinessException(StringUtils.FormatString("Se ha superado el tiempo de espera para Leer la Tarjeta ({0}s.)", cantReintentos * esperarSegundos / 1000), ExceptionType.ExternalProcess);
+                throw new BusinessException(StringUtils.FormatString("Se ha superado el tiempo de espera para Leer la Tarjeta ({0}s.)", cantReintentos * esperarMilisegundos / 1000), ExceptionType.ExternalProcess);
             }
 
             return consultaTransaccionRespuesta.Body.processFinancialPurchaseQueryResult;
@@ -531,11 +530,11 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
             }
         }
 
-        private PurchaseQueryResponse EndPurhaseTransaction(CreditValidatorParams data)
+        private PurchaseQueryResponse EndPurchaseTransaction(CreditValidatorParams data)
         {
             PurchaseQueryResponse pqr = new PurchaseQueryResponse();
 
-            bool esperar = false;
+            bool finalizada = false;
 
             var consultaTransaccion = new PurchaseQueryRequest
             {
@@ -554,7 +553,7 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
             int tiempoLimite = 240000; // 240 segundos
             long tiempoDeEspera = 500;
             long tiempoTrascurrido = 0;
-            while (!esperar)
+            while (!finalizada)
             {
                 Thread.Sleep((int)tiempoDeEspera);
                 processFinancialPurchaseQueryRequest consultaTransaccionRequest = new processFinancialPurchaseQueryRequest()
@@ -571,7 +570,7 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                 switch (pqr.ResponseCode)
                 {
                     case 0:
-                        esperar = true;
+                        finalizada = true;
                         break;
                     case 11:
                         throw new CreditValidationException(LorbeMex.Messages.Transaction_TiempoDeEsperaAgotado);
@@ -1152,7 +1151,7 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
 
                 try
                 {
-                    purchaseQueryResponse = EndPurhaseTransaction(this.creditValidatorParams);
+                    purchaseQueryResponse = EndPurchaseTransaction(this.creditValidatorParams);
                 }
                 catch (MileLio.Commons.Exceptions.TimeOutException ex)
                 {
@@ -1177,7 +1176,7 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
             bw.ReportProgress(10);
             Thread.Sleep(300);
 
-            processFinancialPurchaseVoidByTicketRequest processFinancialPaymentRefundRequest = new processFinancialPurchaseVoidByTicketRequest()
+            processFinancialPurchaseVoidByTicketRequest voidRequest = new processFinancialPurchaseVoidByTicketRequest()
             {
                 Body = new processFinancialPurchaseVoidByTicketRequestBody()
                 {
@@ -1194,7 +1193,7 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                 }
             };
 
-            var devolucion = service.processFinancialPurchaseVoidByTicket(processFinancialPaymentRefundRequest).Body.processFinancialPurchaseVoidByTicketResult;
+            var devolucion = service.processFinancialPurchaseVoidByTicket(voidRequest).Body.processFinancialPurchaseVoidByTicketResult;
 
             if (devolucion.ResponseCode.Equals(0))
             {
@@ -1369,8 +1368,8 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
             string dirFull = ApplicationHelper.GetLogsFolder() + @"\" + "LORBEMEX";
             if (!Directory.Exists(dirFull))
                 Directory.CreateDirectory(dirFull);
-            string File = StringUtils.FormatString("TC_{0:yyyyMMdd}.txt", DateTime.Now);
-            System.IO.File.AppendAllText(dirFull + @"\" + File, msg);
+            string archivo = StringUtils.FormatString("TC_{0:yyyyMMdd}.txt", DateTime.Now);
+            File.AppendAllText(dirFull + @"\" + archivo, msg);
         }
 
         /// <summary>
