@@ -498,7 +498,6 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                 default:
                     // Unlisted codes return "Error no determinado. Código N" with the numeric
                     // code.
-                    StringUtils.FormatString("Error no determinado. Código {0}", responseCode);
                     return StringUtils.FormatString("Error no determinado. Código {0}", responseCode);
             }
         }
@@ -551,11 +550,11 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
             // and 12 count as still in progress and never move the clock. With 500 ms per counted
             // poll, the TimeOutException comes on the 481st counted poll, once 240500 > 240000.
             int tiempoLimite = 240000; // 240 segundos
-            long tiempoDeEspera = 500;
+            int tiempoDeEspera = 500;
             long tiempoTrascurrido = 0;
             while (!finalizada)
             {
-                Thread.Sleep((int)tiempoDeEspera);
+                Thread.Sleep(tiempoDeEspera);
                 processFinancialPurchaseQueryRequest consultaTransaccionRequest = new processFinancialPurchaseQueryRequest()
                 {
                     Body = new processFinancialPurchaseQueryRequestBody()
@@ -1112,8 +1111,6 @@ namespace MileLio.CreditValidation.LorbeMexWrapper
                 purchaseQueryResponse = new PurchaseQueryResponse();
 
                 bw.ReportProgress(10);
-
-                purchaseResponse = new processFinancialPurchaseResponse();
 
                 purchaseResponse = GenerateTransaction(service, pCard);
                 Thread.Sleep(200);
